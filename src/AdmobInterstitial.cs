@@ -15,6 +15,7 @@ public class AdmobInterstitial : MonoBehaviour {
     public virtual void Awake() {
         s_Controller = this;
         // jo is static, so every Awake replaces the shared plugin object and starts a new load.
+        if (jo != null) jo.Dispose();
         jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
         jo.Call("playintads", InterUnit_Id);
     }

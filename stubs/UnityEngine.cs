@@ -18,5 +18,7 @@ namespace UnityEngine {
         public T Call<T>(string methodName) {
             return (T)(object)loaded;
         }
+        public void Dispose() {
+        }
     }
 }
